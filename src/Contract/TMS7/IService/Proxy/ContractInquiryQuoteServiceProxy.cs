@@ -1,0 +1,25 @@
+using Quantum.FrameWorkCore.WCFEx.ToApi.Client;
+using SCM.TMS7.Service.IService;
+
+namespace SCM.Contract.TMS7.IService.Proxy
+{
+    /// <summary>
+    /// Entry point for the inquiry quote contract. It hands out a remote client for
+    /// IContractInquiryQuoteService.
+    /// </summary>
+    public class ContractInquiryQuoteServiceProxy
+    {
+
+        /// <summary>
+        /// 获取实例
+        /// </summary>
+        /// <returns></returns>
+        public static IContractInquiryQuoteService GetInstance()
+        {
+            // Each call asks RemoteProxy for the client. This class keeps no state.
+            return RemoteProxy.GetInstance<IContractInquiryQuoteService>();
+        }
+
+
+    }
+}

@@ -1,0 +1,17 @@
+using Quantum.FrameWorkCore.WCFEx.ToApi.Client;
+using SCM.TMS7.Service.IService;
+
+namespace SCM.Contract.TMS7.IService.Proxy.Order
+{
+    public class ContractOrderLineAndItemServiceProxy
+    {
+
+        /// <summary>
+        /// Returns the same contract as ContractOrderLineAndItemProxy; either class can be used.
+        /// </summary>
+        public static IContractOrderLineAndItemService GetInstance()
+        {
+            return RemoteProxy.GetInstance<IContractOrderLineAndItemService>();
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using Quantum.FrameWorkCore.WCFEx.ToApi.Client;
+using SCM.TMS7.Service.IService;
+using System;
+
+namespace SCM.Contract.TMS7.IService.Proxy
+{
+    /// <summary>
+    /// Marked obsolete, so every use raises a compiler warning. New code should use the
+    /// Contract-prefixed shipment invoice proxy instead.
+    /// </summary>
+    [Obsolete("此类已经过期,请调用Contrat开头的对应类型Proxy")]
+    public static class TMSShipmentInvoiceProxy
+    {
+
+        /// <summary>
+        /// 获取实例
+        /// </summary>
+        /// <returns></returns>
+        public static IShipmentInvoiceService GetInstance()
+        {
+            // Returns a remote client for IShipmentInvoiceService from RemoteProxy.
+            return RemoteProxy.GetInstance<IShipmentInvoiceService>();
+        }
+
+
+    }
+}
