@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using SCM.Contract.TMS7.IService.Proxy.Settting;
-using SCM.Contract.ConvertValue.Common;
 using Quantum.FrameWorkCore.Log;
 using SCM.Contract.ConvertValue.Common.Extension;
 namespace SCM.Contract.TMS7.IService.Common
