@@ -1,6 +1,4 @@
-using Quantum.Framework.StandardLib.WCFEx;
 using Quantum.FrameWorkCore.ExceptionEx;
-using Quantum.FrameWorkCore.WCFEx;
 using SCM.Configration.DTO.Edit;
 using SCM.TMS7.DTO;
 using SCM.TMS7.DTO.ModelDTO;

@@ -1,12 +1,10 @@
 using Quantum.FrameWorkCore.ExceptionEx;
-using Quantum.FrameWorkCore.WCFEx;
 using SCM.TMS7.DTO.ModelDTO;
 using SCM.TMS7.DTO.ModelDTO.Options;
 using System;
 using System.Collections.Generic;
 using SCM.TMS7.DTO.Other;
 using SCM.TMS7.DTO.Plan;
-using SCM.TMS7.DTO.Shipment;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
 using System.ServiceModel;
 

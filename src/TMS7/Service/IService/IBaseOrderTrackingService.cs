@@ -1,5 +1,3 @@
-using Quantum.Framework.StandardLib.WCFEx;
-using Quantum.FrameWorkCore.WCFEx;
 using SCM.TMS7.DTO.OrderInfo;
 using System;
 using System.ServiceModel;

@@ -1,8 +1,5 @@
-using Quantum.Framework.StandardLib.WCFEx;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
-using Quantum.FrameWorkCore.WCFEx;
 using SCM.TMS7.DTO.ModelDTO.Options;
-using SCM.TMS7.DTO.Other;
 using SCM.TMS7.DTO.Pod;
 using System.Collections.Generic;
 using System.ServiceModel;

@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.ExceptionEx;
-using Quantum.FrameWorkCore.WCFEx;
 using SCM.Configration.DTO.Edit;
 using SCM.TMS7.DTO.ModelDTO;
 using SCM.TMS7.DTO.ModelDTO.Options;

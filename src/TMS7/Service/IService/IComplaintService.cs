@@ -1,5 +1,3 @@
-using Quantum.Framework.StandardLib;
-using Quantum.Framework.StandardLib.WCFEx;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
 using SCM.TMS7.DTO.Complaint;
 using System.Collections.Generic;

@@ -1,6 +1,4 @@
-using Quantum.Framework.StandardLib;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
-using SCM.Contract.Configration.IService.LocalizationRule;
 using SCM.TMS7.DTO.Other;
 using System.ServiceModel;
 using System.Collections.Generic;

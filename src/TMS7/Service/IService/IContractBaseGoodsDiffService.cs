@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.ExceptionEx;
 using Quantum.FrameWorkCore.WCFEx;
 using SCM.TMS7.DTO.ModelDTO;
 using System.Collections.Generic;
@@ -6,8 +5,6 @@ using SCM.TMS7.DTO.ModelDTO.Options;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
 using System.ServiceModel;
 using SCM.TMS7.DTO.GoodsDiff;
-using Quantum.Framework.StandardLib;
-using SCM.TMS7.DTO.Shipment;
 
 namespace SCM.TMS7.Service.IService
 {

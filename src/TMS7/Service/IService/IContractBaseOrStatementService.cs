@@ -1,7 +1,5 @@
-using Quantum.FrameWorkCore.ExceptionEx;
 using Quantum.FrameWorkCore.WCFEx;
 using SCM.TMS7.DTO.ModelDTO;
-using SCM.TMS7.DTO.ModelDTO.Options;
 using System.Collections.Generic;
 using System.ServiceModel;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;

@@ -1,8 +1,6 @@
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
-using SCM.TMS7.DTO.ModelDTO;
 using SCM.TMS7.DTO.ModelDTO.Financial;
 using SCM.TMS7.DTO.ModelDTO.Options;
-using SCM.TMS7.DTO.Other;
 using SCM.TMS7.DTO.Financials;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using SCM.TMS7.DTO.ModelDTO.Plateform;
 using SCM.TMS7.DTO.Other;
 
 namespace SCM.TMS7.Service.IService

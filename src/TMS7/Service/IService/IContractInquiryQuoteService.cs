@@ -1,13 +1,9 @@
 using SCM.TMS7.DTO.Financials;
 using System.Collections.Generic;
-using SCM.TMS7.DTO;
 using SCM.TMS7.DTO.Financials.InquiryInfo;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
-using SCM.TMS7.DTO.Apis;
-using SCM.TMS7.DTO.Financials.QuoteInfo;
 using SCM.TMS7.DTO.ModelDTO;
 using SCM.TMS7.DTO.ModelDTO.Options;
-using SCM.TMS7.DTO.Api;
 namespace SCM.TMS7.Service.IService
 {
     /// <summary>

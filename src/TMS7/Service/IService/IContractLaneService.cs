@@ -1,9 +1,7 @@
 using SCM.TMS7.DTO;
-using SCM.TMS7.DTO.Other;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
 using Quantum.FrameWorkCore.WebUI;
 using System.Collections.Generic;
-using SCM.TMS7.DTO.ModelDTO;
 using SCM.TMS7.DTO.Financials;
 
 namespace SCM.TMS7.Service.IService

@@ -1,7 +1,4 @@
 using SCM.TMS7.DTO.LogisticOrder;
-using SCM.TMS7.DTO.Shipment;
-using Quantum.FrameWorkCore.Application.DTO;
-using Quantum.FrameWorkCore.Application.DTO.SearchParam;
 
 namespace SCM.TMS7.Service.IService
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
 using SCM.TMS7.DTO.Common;
-using SCM.TMS7.DTO.Other;
 
 
 namespace SCM.TMS7.Service.IService

@@ -1,6 +1,5 @@
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
 using SCM.TMS7.DTO.Financials;
-using SCM.TMS7.DTO.OrderInfo;
 using SCM.TMS7.DTO.Parameters.Order;
 using System.Collections.Generic;
 

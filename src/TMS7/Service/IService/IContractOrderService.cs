@@ -1,15 +1,8 @@
-using Quantum.FrameWorkCore.EFEx.DynamicSearch;
 using SCM.TMS7.DTO.Api;
-using SCM.TMS7.DTO.Parameters.Basic;
 using SCM.TMS7.DTO.Parameters.Invoice.Order;
-using SCM.TMS7.DTO.Parameters.Order;
-using SCM.TMS7.DTO.Parameters.Order.Contract;
 using SCM.TMS7.DTO.Parameters.Shipment;
-using SCM.TMS7.DTO.Tender;
-using Quantum.FrameWorkCore.Application.DTO;
 using System.Collections.Generic;
 using Microsoft.Extensions.DependencyInjection;
-using SCM.TMS7.DTO.Perf;
 using SCM.TMS7.DTO.Pod;
 using SCM.TMS7.DTO.ModelDTO;
 using SCM.TMS7.DTO.ModelDTO.Options;

@@ -1,12 +1,8 @@
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
-using SCM.TMS7.DTO.Basic.Expense;
-using SCM.TMS7.DTO.Parameters;
 using SCM.TMS7.DTO.Parameters.Invoice.Contract;
 using SCM.TMS7.DTO.Parameters.Shipment.Contract.Pod;
-using SCM.TMS7.DTO.Plan;
 using SCM.TMS7.DTO.Pod;
 using SCM.TMS7.DTO.Shipment;
-using SCM.TMS7.DTO.Tender;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.EFEx.DynamicSearch;
 using SCM.TMS7.DTO.Parameters.Shipment.Contract;
 using SCM.TMS7.DTO.Shipment;
 using System.Collections.Generic;

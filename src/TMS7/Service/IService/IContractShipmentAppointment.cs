@@ -1,6 +1,4 @@
-using SCM.TMS7.DTO.Api;
 using SCM.TMS7.DTO.Parameters.Approve;
-using SCM.TMS7.DTO.Parameters.Basic;
 using SCM.TMS7.DTO.Parameters.Shipment;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
 using SCM.TMS7.DTO.Shipment;

@@ -1,17 +1,9 @@
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
-using SCM.TMS7.DTO.Api;
 using SCM.TMS7.DTO.OrderInfo;
-using SCM.TMS7.DTO.Parameters.Basic;
-using SCM.TMS7.DTO.Parameters.Indicator;
 using SCM.TMS7.DTO.Parameters.Order;
 using SCM.TMS7.DTO.Parameters.Shipment;
-using SCM.TMS7.DTO.Parameters.Shipment.Contract;
-using SCM.TMS7.DTO.Perf;
 using SCM.TMS7.DTO.Plan;
 using SCM.TMS7.DTO.Shipment;
-using SCM.TMS7.DTO.Tender;
-using SCM.TMS7.ModelDTO;
-using SCM.TMS7.ModelDTO.Shipment;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ServiceModel;
-using Quantum.Framework.Core.StandardLib.AutoFactoryProvider;
 using SCM.TMS7.DTO.Parameters.Shipment;
 using SCM.TMS7.DTO.Shipment;
 

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using SCM.Contract.ConvertValue;
 using SCM.TMS7.DTO.Apis.IStepTenantShipmentServiceModels;
 using SCM.TMS7.DTO.Financials;
-using SCM.TMS7.DTO.Financials.ShipmentInvoice;
 using SCM.TMS7.DTO.ModelDTO;
 using SCM.TMS7.DTO.ModelDTO.Options;
 using SCM.TMS7.DTO.Parameters.Invoice;

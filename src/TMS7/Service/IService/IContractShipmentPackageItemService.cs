@@ -1,8 +1,6 @@
 using System.Collections.Generic;
-using Quantum.FrameWorkCore.EFEx.DynamicSearch;
 using SCM.TMS7.DTO.Common;
 using SCM.TMS7.DTO.Common.Convert;
-using SCM.TMS7.DTO.Common.DynamicColumns;
 using SCM.TMS7.DTO.Parameters.Shipment;
 using SCM.TMS7.DTO.Shipment;
 

@@ -1,19 +1,12 @@
 using System.Collections.Generic;
 using System.ServiceModel;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
-using Quantum.FrameWorkCore.ExceptionEx;
 using SCM.TMS7.DTO.Api;
 using SCM.TMS7.DTO.Common;
 using SCM.TMS7.DTO.Common.Convert;
-using SCM.TMS7.DTO.Common.DynamicColumns;
 using SCM.TMS7.DTO.ModelDTO;
-using SCM.TMS7.DTO.Parameters;
 using SCM.TMS7.DTO.Parameters.Shipment;
-using SCM.TMS7.DTO.Pod;
-using SCM.TMS7.DTO.Power;
 using SCM.TMS7.DTO.Shipment;
-using SCM.TMS7.DTO.Trace;
-using SCM.TMS7.DTO.Rule;
 
 namespace SCM.TMS7.Service.IService
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ServiceModel;
 using Quantum.FrameWorkCore.ExceptionEx;
-using SCM.TMS7.DTO.Common;
 using SCM.TMS7.DTO.Parameters.Shipment;
 using SCM.TMS7.DTO.Shipment;
 

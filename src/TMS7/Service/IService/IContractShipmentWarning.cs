@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ServiceModel;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
-using SCM.TMS7.DTO.Financials;
 using SCM.TMS7.DTO.Other;
 using SCM.TMS7.DTO.Parameters.Shipment;
 

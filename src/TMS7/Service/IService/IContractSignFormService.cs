@@ -3,7 +3,6 @@ using System.ServiceModel;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
 using SCM.TMS7.DTO.Parameters;
 using SCM.TMS7.DTO.Pod;
-using SCM.TMS7.DTO.Rule;
 
 namespace SCM.TMS7.Service.IService
 {

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
-using SCM.TMS7.DTO.Common;
 using SCM.TMS7.DTO.Common.Convert;
-using SCM.TMS7.DTO.Common.DynamicColumns;
 using SCM.TMS7.DTO.Financials;
-using SCM.TMS7.DTO.Master;
 
 
 namespace SCM.TMS7.Service.IService

@@ -1,11 +1,8 @@
 using System.Collections.Generic;
-using SCM.Contract.Common;
 using SCM.TMS7.DTO.Common;
 using SCM.TMS7.DTO.Other;
 using Quantum.Framework.Core.StandardLib.WCFEx.ToApi.Client.Attributes;
-using SCM.Contract.ConvertValue;
 using SCM.TMS7.DTO.Common.Convert;
-using SCM.TMS7.DTO.Rule;
 
 namespace SCM.TMS7.Service.IService
 {

@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Quantum.Framework.Core.StandardLib.AppConfigExpand;
-using Quantum.Framework.Core.StandardLib.AppConfigExpand.Options;
 using Quantum.Framework.Core.StandardLib.WCFEx.ToApi.Client.Attributes;
-using Quantum.FrameWorkCore.BaseClass;
 using SCM.TMS7.DTO.Common;
 using SCM.TMS7.DTO.Common.Convert;
-using SCM.TMS7.DTO.Common.DynamicColumns;
 using SCM.TMS7.DTO.Other;
 
 namespace SCM.TMS7.Service.IService

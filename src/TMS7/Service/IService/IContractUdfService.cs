@@ -2,12 +2,8 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using Quantum.FrameWorkCore.BaseClass.Controller;
 using Quantum.FrameWorkCore.WebUI.UDF;
-using SCM.Configration.DTO.Udf;
 using SCM.TMS7.DTO.Common;
 using SCM.TMS7.DTO.Other;
-using SCM.TMS7.DTO.ToolTip;
-using Quantum.FrameWorkCore.ExceptionEx;
-using SCM.Contract.Common.Configration;
 using Quantum.Framework.Core.StandardLib.WCFEx.ToApi.Client.Attributes;
 
 namespace SCM.TMS7.Service.IService

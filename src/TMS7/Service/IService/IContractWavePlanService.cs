@@ -1,4 +1,3 @@
-using SCM.TMS7.DTO.Plan;
 using SCM.TMS7.DTO.Plan.WavePlan;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
 using System.Collections.Generic;

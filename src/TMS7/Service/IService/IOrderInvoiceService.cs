@@ -1,10 +1,8 @@
-using Quantum.FrameWorkCore.ExceptionEx;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
 using SCM.TMS7.DTO.Financials;
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using Quantum.Framework.Infrastructure;
 
 namespace SCM.TMS7.Service.IService
 {

@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.EFEx.DynamicSearch;
 using Quantum.FrameWorkCore.ExceptionEx;
 using SCM.TMS7.DTO.Financials;
 using SCM.TMS7.DTO.ModelDTO;
@@ -8,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using Quantum.Framework.Infrastructure;
 
 namespace SCM.TMS7.Service.IService
 {

@@ -1,5 +1,3 @@
-using Quantum.Framework.Core.StandardLib.WCFEx.ToApi.Client.Attributes;
-using Quantum.Framework.Core.StandardLib.WCFEx.WebApiX.Attributes;
 using Quantum.FrameWorkCore.BaseClass.Controller;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using SCM.TMS7.DTO.Common;

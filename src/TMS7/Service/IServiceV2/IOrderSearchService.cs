@@ -1,9 +1,6 @@
-using Quantum.Framework.Core.StandardLib.WCFEx.WebApiX.Attributes;
-using Quantum.Framework.Core.StandardLib.WCFEx.WebApiX.Enums;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
 using SCM.TMS7.DTO.OrderInfo;
 using SCM.TMS7.DTO.SumDTO;
-using SCM.TMS7.WebApi.Common;
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;

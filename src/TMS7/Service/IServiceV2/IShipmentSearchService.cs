@@ -1,5 +1,3 @@
-using Quantum.Framework.Core.StandardLib.WCFEx.WebApiX.Attributes;
-using Quantum.Framework.Core.StandardLib.WCFEx.WebApiX.Enums;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
 using SCM.TMS7.DTO.SumDTO;
 using System;

@@ -1,0 +1,6 @@
+namespace SCM.Cloud.DTO.CommonData
+{
+    public class SimpleJsonData
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace SCM.Configration.DTO.Edit
+{
+    public class LocationEditDTO
+    {
+    }
+
+    public class ServiceProviderEditDTO
+    {
+    }
+}

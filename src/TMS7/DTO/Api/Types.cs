@@ -1,0 +1,22 @@
+namespace SCM.TMS7.DTO.Api
+{
+    public class ExLiveGpsApiDTO
+    {
+    }
+
+    public class OrderUpdateApiDTO
+    {
+    }
+
+    public class OrLineItemQueryDTO
+    {
+    }
+
+    public class OrLineQueryDTO
+    {
+    }
+
+    public class ShipmentApiDTO
+    {
+    }
+}

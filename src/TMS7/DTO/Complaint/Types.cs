@@ -1,0 +1,14 @@
+namespace SCM.TMS7.DTO.Complaint
+{
+    public class ComplaintDTO
+    {
+    }
+
+    public class ComplaintQueryDTO
+    {
+    }
+
+    public class QualityProblemQueryDTO
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SCM.TMS7.DTO.Parameters.Invoice.Contract
+{
+    public class SaveOrInvoiceLineParam
+    {
+    }
+}

@@ -1,0 +1,18 @@
+namespace SCM.TMS7.DTO.Parameters.Invoice
+{
+    public class ChangeInvoiceFieldValueParam
+    {
+    }
+
+    public class DeleteShipmentInvoiceLineParam
+    {
+    }
+
+    public class MonthKPITotalChargeParam
+    {
+    }
+
+    public class SaveShipmentInvoiceLineParam
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SCM.TMS7.DTO.Parameters.Shipment.Contract.Pod
+{
+    public class PODSignedParam
+    {
+    }
+}

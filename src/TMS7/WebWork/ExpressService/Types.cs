@@ -1,0 +1,6 @@
+namespace SCM.TMS7.WebWork.ExpressService
+{
+    public class ExpressParameter
+    {
+    }
+}
