@@ -1,4 +1,5 @@
 // Stand-in for the maker's framework: service registration and the work context of a request.
+using Autofac;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
@@ -9,6 +10,11 @@ namespace Quantum.Framework
     public interface IQuantumServiceRegister
     {
         void ConfigureServices(IServiceCollection services, IConfiguration configuration, IHostEnvironment hostEnvironment);
+    }
+
+    public interface IQuantumAdvancedServcieRegister
+    {
+        void ConfigureContainer(ContainerBuilder containerBuilder, IConfiguration configuration, IHostEnvironment hostEnvironment);
     }
 
     public interface IWorkContext

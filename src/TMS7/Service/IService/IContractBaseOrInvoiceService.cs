@@ -1,4 +1,3 @@
-using Quantum.FrameWorkCore.WCFEx;
 using SCM.TMS7.DTO.Financials;
 using SCM.TMS7.DTO.ModelDTO;
 using SCM.TMS7.DTO.ModelDTO.Options;

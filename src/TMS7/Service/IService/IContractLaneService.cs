@@ -2,7 +2,6 @@ using SCM.TMS7.DTO;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
 using Quantum.FrameWorkCore.WebUI;
 using System.Collections.Generic;
-using SCM.TMS7.DTO.Financials;
 
 namespace SCM.TMS7.Service.IService
 {

@@ -1,4 +1,3 @@
-using SCM.TMS7.DTO.Api;
 using SCM.TMS7.DTO.OrderInfo;
 using SCM.TMS7.DTO.Parameters.Order;
 using System.Collections.Generic;

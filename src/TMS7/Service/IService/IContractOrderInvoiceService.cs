@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using SCM.TMS7.DTO.Financials;
 using SCM.TMS7.DTO.ModelDTO;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
-using SCM.TMS7.DTO.ModelDTO.Options;
 
 namespace SCM.TMS7.Service.IService
 {

@@ -1,6 +1,4 @@
-using SCM.TMS7.DTO.Api;
 using SCM.TMS7.DTO.Parameters.Invoice.Order;
-using SCM.TMS7.DTO.Parameters.Shipment;
 using System.Collections.Generic;
 using Microsoft.Extensions.DependencyInjection;
 using SCM.TMS7.DTO.Pod;

@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
-using SCM.TMS7.DTO.Parameters.Invoice.Contract;
 using SCM.TMS7.DTO.Parameters.Shipment.Contract.Pod;
 using SCM.TMS7.DTO.Pod;
 using SCM.TMS7.DTO.Shipment;

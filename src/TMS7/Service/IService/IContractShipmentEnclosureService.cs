@@ -1,4 +1,3 @@
-using SCM.TMS7.DTO.Api;
 using SCM.TMS7.DTO.Parameters.Shipment;
 using SCM.TMS7.DTO.Shipment;
 

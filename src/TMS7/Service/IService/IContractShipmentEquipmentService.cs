@@ -1,8 +1,5 @@
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
-using SCM.TMS7.DTO.OrderInfo;
-using SCM.TMS7.DTO.Parameters.Order;
 using SCM.TMS7.DTO.Parameters.Shipment;
-using SCM.TMS7.DTO.Plan;
 using SCM.TMS7.DTO.Shipment;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

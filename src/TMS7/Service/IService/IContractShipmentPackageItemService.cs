@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using SCM.TMS7.DTO.Common;
-using SCM.TMS7.DTO.Common.Convert;
-using SCM.TMS7.DTO.Parameters.Shipment;
 using SCM.TMS7.DTO.Shipment;
 
 namespace SCM.TMS7.Service.IService

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ServiceModel;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
-using SCM.TMS7.DTO.Api;
 using SCM.TMS7.DTO.Common;
 using SCM.TMS7.DTO.Common.Convert;
 using SCM.TMS7.DTO.ModelDTO;

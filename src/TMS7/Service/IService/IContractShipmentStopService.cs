@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using Quantum.FrameWorkCore.ExceptionEx;
 using SCM.TMS7.DTO.ModelDTO;
-using SCM.TMS7.DTO.Parameters.Shipment;
 using SCM.TMS7.DTO.Parameters.Shipment.Contract.Stop;
 using SCM.TMS7.DTO.Shipment;
 

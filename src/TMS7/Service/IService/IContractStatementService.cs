@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
-using SCM.TMS7.DTO.Common.Convert;
 using SCM.TMS7.DTO.Financials;
 
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Quantum.Framework.Core.StandardLib.WCFEx.ToApi.Client.Attributes;
-using SCM.TMS7.DTO.Common;
-using SCM.TMS7.DTO.Common.Convert;
 using SCM.TMS7.DTO.Other;
 
 namespace SCM.TMS7.Service.IService

@@ -4,7 +4,6 @@ using Quantum.FrameWorkCore.BaseClass.Controller;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using SCM.TMS7.DTO.Common;
 using SCM.TMS7.DTO.Other;
-using Quantum.Framework.Core.StandardLib.WCFEx.ToApi.Client.Attributes;
 
 namespace SCM.TMS7.Service.IService
 {

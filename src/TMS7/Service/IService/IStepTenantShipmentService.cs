@@ -31,8 +31,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.ServiceModel;
-using SCM.Contract.TMS7.IService;
-using SCM.TMS7.DTO.Apis.IStepTenantShipmentServiceModels;
 using SCM.TMS7.DTO.Parameters.Sinotrans;
 using SCM.TMS7.DTO.Api.Zalvenor;
 

@@ -126,7 +126,7 @@ namespace SCM.Contract.TMS7.IService.Validation
         /// <param name="idValue"></param>
         /// <param name="setValueAction">可选，自定义赋值处理</param>
         /// <returns></returns>
-        public static ValidationResult<OrStatementModel> ShipmentInvoiceCheck(this IOpenApiValidation source, string idValue, Action<OrStatementModel> setValueAction = null)
+        public static ValidationResult<OrStatementModel> OrStatementCheck(this IOpenApiValidation source, string idValue, Action<OrStatementModel> setValueAction = null)
         {
             return source.DefaultValidate(new PackageValidationParam() { IdValue = idValue }, setValueAction);
         }

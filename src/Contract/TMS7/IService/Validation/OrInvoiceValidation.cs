@@ -2,7 +2,6 @@ using Quantum.FrameWorkCore.EFEx.DynamicSearch;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch.Model;
 using SCM.Contract.Common.Util.Validation;
 using SCM.Contract.TMS7.IService.Proxy;
-using SCM.Contract.TMS7.IService.Proxy.Shipment;
 using System.Collections.Generic;
 
 namespace SCM.Contract.TMS7.IService.Validation

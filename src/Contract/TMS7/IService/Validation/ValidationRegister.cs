@@ -3,10 +3,7 @@ using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
 using Quantum.Framework;
-using SCM.Contract.Common.Util;
 using SCM.Contract.Common.Util.Validation;
-using SCM.TMS7.DataBase.BaseInfo;
-using SCM.TMS7.DataBase.Shipment;
 
 namespace SCM.Contract.TMS7.IService.Validation
 {
