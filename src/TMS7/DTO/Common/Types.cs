@@ -1,9 +1,5 @@
 namespace SCM.TMS7.DTO.Common
 {
-    public class BasicServiceTypeDTO
-    {
-    }
-
     public class CommonSPDto
     {
     }
@@ -40,23 +36,11 @@ namespace SCM.TMS7.DTO.Common
     {
     }
 
-    public class ServiceTypeDTO
-    {
-    }
-
     public class ShipmentServiceTypeQueryDTO
     {
     }
 
     public class ShippingStatusQueryDTO
-    {
-    }
-
-    public class StatusBarParaDTO
-    {
-    }
-
-    public class StatusValueDTO
     {
     }
 

@@ -24,10 +24,6 @@ namespace SCM.TMS7.DTO.Plan.WavePlan
     {
     }
 
-    public class WavePlanResultDTO
-    {
-    }
-
     public class WavePlanResultEditDTO
     {
     }
