@@ -6,7 +6,9 @@ using Quantum.FrameWorkCore.EFEx.DynamicSearch;
 using Quantum.FrameWorkCore.EFEx.DynamicSearch.Model;
 using Quantum.FrameWorkCore.WCFEx.ToApi.Client;
 using SCM.Contract.TMS7.IService.Proxy;
+using SCM.Contract.TMS7.IService.Proxy.AI;
 using SCM.Contract.TMS7.IService.Proxy.Settting;
+using SCM.TMS7.DTO.AI;
 using SCM.TMS7.Service.IService;
 using Xunit;
 
@@ -38,6 +40,14 @@ namespace SCM.Contract.TMS7.Tests
 
             Assert.Equal("TMS_ORDER:O1:1=1", answer);
             Assert.Equal(2, parameters.PageInfo.CurrentPage);
+        }
+
+        [Fact]
+        public void An_asynchronous_call_completes_with_the_server_answer()
+        {
+            RemoteServer.Answer<IContractintelligentAlertService>("FillAlertDataAsync", args => new List<AlertSection> { new AlertSection() });
+
+            Assert.Single(ContractintelligentAlertService.GetInstance().FillAlertDataAsync(new IntelligentAlertRequest()).Result);
         }
 
         public static IEnumerable<object[]> Proxies()

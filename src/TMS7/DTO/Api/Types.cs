@@ -8,14 +8,6 @@ namespace SCM.TMS7.DTO.Api
     {
     }
 
-    public class OrLineItemQueryDTO
-    {
-    }
-
-    public class OrLineQueryDTO
-    {
-    }
-
     public class ShipmentApiDTO
     {
     }

@@ -111,4 +111,12 @@ namespace SCM.TMS7.DTO.OrderInfo
     public class ZalleLia_SyncOrderToWMSDTO
     {
     }
+
+    public class OrLineItemQueryDTO
+    {
+    }
+
+    public class OrLineQueryDTO
+    {
+    }
 }

@@ -1,5 +1,4 @@
 using Quantum.FrameWorkCore.EFEx.DynamicSearch;
-using SCM.TMS7.DTO.Api;
 using SCM.TMS7.DTO.OrderInfo;
 using SCM.TMS7.DTO.Parameters.Order;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using SCM.TMS7.DTO.Parameters.Invoice.Order;
+using SCM.TMS7.DTO.Parameters.Order.Contract;
 using System.Collections.Generic;
 using Microsoft.Extensions.DependencyInjection;
 using SCM.TMS7.DTO.Pod;

@@ -1,6 +1,7 @@
 // Stand-in for the maker's framework: the remote client of a TMS service contract.
 using System;
 using System.Reflection;
+using System.Threading.Tasks;
 using Newtonsoft.Json;
 
 namespace Quantum.FrameWorkCore.WCFEx.ToApi.Client
@@ -34,7 +35,17 @@ namespace Quantum.FrameWorkCore.WCFEx.ToApi.Client
                     args[i] = Cross(sent[i], ValueType(parameters[i].ParameterType));
                 }
             }
-            return method.ReturnType == typeof(void) ? null : Cross(answer, method.ReturnType);
+            if (method.ReturnType == typeof(void))
+            {
+                return null;
+            }
+            if (method.ReturnType.IsGenericType && method.ReturnType.GetGenericTypeDefinition() == typeof(Task<>))
+            {
+                // An asynchronous operation completes with the server's answer.
+                var resultType = method.ReturnType.GetGenericArguments()[0];
+                return typeof(Task).GetMethod(nameof(Task.FromResult)).MakeGenericMethod(resultType).Invoke(null, new[] { Cross(answer, resultType) });
+            }
+            return Cross(answer, method.ReturnType);
         }
 
         private static Type ValueType(Type type)

@@ -1,4 +1,4 @@
-namespace SCM.TMS7.DTO.Parameters.Invoice.Order
+namespace SCM.TMS7.DTO.Parameters.Order.Contract
 {
     public class BusScheduleRefreshParam
     {
