@@ -44,8 +44,10 @@ namespace SCM.Contract.TMS7.Tests
         {
             RemoteServer.Answer<IContractSysSettingService>("GetSysSettingValueByKey", args => (string)args[0] == "UseKMS" ? value : "Y");
 
-            Assert.IsType<KmsHelper>(Kms());
-            Assert.Equal(legacy, Kms().IsUseLegacySetting);
+            var kms = Kms();
+
+            Assert.IsType<KmsHelper>(kms);
+            Assert.Equal(legacy, kms.IsUseLegacySetting);
         }
 
         [Fact]

@@ -30,9 +30,10 @@ namespace Quantum.FrameWorkCore.WCFEx.ToApi.Client
             var answer = RemoteServer.Call(typeof(T), method.Name, sent);
             for (var i = 0; i < args.Length; i++)
             {
-                if (parameters[i].ParameterType.IsByRef)
+                var type = parameters[i].ParameterType;
+                if (type.IsByRef)
                 {
-                    args[i] = Cross(sent[i], ValueType(parameters[i].ParameterType));
+                    args[i] = Cross(sent[i], type.GetElementType());
                 }
             }
             if (method.ReturnType == typeof(void))
