@@ -59,25 +59,14 @@ namespace SCM.Contract.TMS7.Tests
             Assert.Equal(method, dictionary[sent]);
         }
 
-        private static int AnswerServiceTypes()
-        {
-            var calls = 0;
-            RemoteServer.Answer<IUdfService>("GetServiceTypes", args =>
-            {
-                calls++;
-                return new List<ServiceTypeDTO>
-                {
-                    new ServiceTypeDTO { SERVICE_TYPE_ID = "EXP", SERVICE_TYPE_NAME = "Express", REMARK = "Air", SERVICE_TYPE_USE = "10" },
-                    new ServiceTypeDTO { SERVICE_TYPE_ID = "LTL", SERVICE_TYPE_NAME = "LTL", SERVICE_TYPE_USE = "20" }
-                };
-            });
-            return calls;
-        }
-
         [Fact]
         public void Service_type_lists()
         {
-            AnswerServiceTypes();
+            RemoteServer.Answer<IUdfService>("GetServiceTypes", args => new List<ServiceTypeDTO>
+            {
+                new ServiceTypeDTO { SERVICE_TYPE_ID = "EXP", SERVICE_TYPE_NAME = "Express", REMARK = "Air", SERVICE_TYPE_USE = "10" },
+                new ServiceTypeDTO { SERVICE_TYPE_ID = "LTL", SERVICE_TYPE_NAME = "LTL", SERVICE_TYPE_USE = "20" }
+            });
             RemoteServer.Answer<IContractServiceTypeService>("GetBasicServiceTypes", args => new List<BasicServiceTypeDTO>
             {
                 new BasicServiceTypeDTO { SERVICE_TYPE_ID = "EXP", SERVICE_TYPE_NAME = "Express" },
