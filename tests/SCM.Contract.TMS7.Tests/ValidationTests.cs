@@ -45,23 +45,28 @@ namespace SCM.Contract.TMS7.Tests
             Assert.Equal(missing.ErrorMsg, Assert.Throws<BusinessException>(() => validation.OrderInfoCheck("O-2", true)).Message);
         }
 
-        private static object[] Case<TContract, TModel>(ValidationType key, string method, Func<IOpenApiValidation, ValidationResult<TModel>> check) where TModel : new()
+        private static bool Asks(object[] args, string field)
         {
-            Action answer = () => RemoteServer.Answer<TContract>(method, args => new List<TModel> { new TModel() });
+            return ((SearchParameters)args[0]).QueryModel.Items.Any(c => c.OrGroup == "g" && c.Field == field && (string)c.Value == "X");
+        }
+
+        private static object[] Case<TContract, TModel>(ValidationType key, string method, string field, Func<IOpenApiValidation, ValidationResult<TModel>> check) where TModel : new()
+        {
+            Action answer = () => RemoteServer.Answer<TContract>(method, args => Asks(args, field) ? new List<TModel> { new TModel() } : new List<TModel>());
             Func<IOpenApiValidation, bool> success = validation => check(validation).Success;
             return new object[] { key, answer, success };
         }
 
         public static IEnumerable<object[]> Checks()
         {
-            yield return Case<IContractBaseOrderInfoService, OrderInfoModel>(ValidationType.TMSORDERINFO, "GetOrderInfoModelByQueryList", v => v.OrderInfoCheck("X"));
-            yield return Case<IContractBaseOrderMovementService, OrderMovementModel>(ValidationType.TMSORDERMOVEMENT, "GetOrderMovementModelByQueryList", v => v.OrderMovementCheck("X"));
-            yield return Case<IContractBaseShipmentService, ShipmentModel>(ValidationType.TMSSHIPMENT, "GetShipmentModelByQueryList", v => v.ShipmentCheck("X"));
-            yield return Case<IContractBasePodService, PodModel>(ValidationType.TMSPOD, "GetPodModelByQueryList", v => v.PodCheck("X"));
-            yield return Case<IContractBaseShipmentInvoiceService, ShipmentInvoiceModel>(ValidationType.TMSSHIPMENINVOICE, "GetShipmentInvoiceModelByQueryList", v => v.ShipmentInvoiceCheck("X"));
-            yield return Case<IContractBaseOrInvoiceService, OrInvoiceModel>(ValidationType.TMSORINVOICE, "GetOrInvoiceModelByQueryList", v => v.OrInvoiceCheck("X"));
-            yield return Case<IContractBaseStatementService, StatementModel>(ValidationType.TMSSTATEMENT, "GetStatementModelByQueryList", v => v.StatementCheck("X"));
-            yield return Case<IContractBaseOrStatementService, OrStatementModel>(ValidationType.TMSORSTATEMENT, "GetOrStatementModelByQueryList", v => v.OrStatementCheck("X"));
+            yield return Case<IContractBaseOrderInfoService, OrderInfoModel>(ValidationType.TMSORDERINFO, "GetOrderInfoModelByQueryList", "ORDER_GID", v => v.OrderInfoCheck("X"));
+            yield return Case<IContractBaseOrderMovementService, OrderMovementModel>(ValidationType.TMSORDERMOVEMENT, "GetOrderMovementModelByQueryList", "ORDER_MOVEMENT_GID", v => v.OrderMovementCheck("X"));
+            yield return Case<IContractBaseShipmentService, ShipmentModel>(ValidationType.TMSSHIPMENT, "GetShipmentModelByQueryList", "SHIPMENT_GID", v => v.ShipmentCheck("X"));
+            yield return Case<IContractBasePodService, PodModel>(ValidationType.TMSPOD, "GetPodModelByQueryList", "POD_GUID", v => v.PodCheck("X"));
+            yield return Case<IContractBaseShipmentInvoiceService, ShipmentInvoiceModel>(ValidationType.TMSSHIPMENINVOICE, "GetShipmentInvoiceModelByQueryList", "SHIPMENT_INVOICE_GID", v => v.ShipmentInvoiceCheck("X"));
+            yield return Case<IContractBaseOrInvoiceService, OrInvoiceModel>(ValidationType.TMSORINVOICE, "GetOrInvoiceModelByQueryList", "OR_INVOICE_GID", v => v.OrInvoiceCheck("X"));
+            yield return Case<IContractBaseStatementService, StatementModel>(ValidationType.TMSSTATEMENT, "GetStatementModelByQueryList", "STATEMENT_GID", v => v.StatementCheck("X"));
+            yield return Case<IContractBaseOrStatementService, OrStatementModel>(ValidationType.TMSORSTATEMENT, "GetOrStatementModelByQueryList", "STATEMENT_GID", v => v.OrStatementCheck("X"));
         }
 
         [Theory]
@@ -75,6 +80,14 @@ namespace SCM.Contract.TMS7.Tests
             answer();
 
             Assert.True(check(validation));
+        }
+
+        [Fact]
+        public void WavePlanValidation_looks_a_wave_plan_up_by_its_own_GID_or_ID()
+        {
+            RemoteServer.Answer<IContractBaseWavePlanService>("GetWavePlanModelByQueryList", args => Asks(args, "WAVE_PLAN_GID") && Asks(args, "WAVE_PLAN_ID") ? new List<WavePlanModel> { new WavePlanModel() } : new List<WavePlanModel>());
+
+            Assert.Single(new WavePlanValidation().GetModelByID<WavePlanModel>("X"));
         }
     }
 }

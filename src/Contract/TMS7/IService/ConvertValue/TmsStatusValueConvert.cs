@@ -28,8 +28,7 @@ namespace SCM.Contract.TMS7.IService.ConvertValue
             { 
                 var ttid = Quantum.FrameWorkCore.UserSession.UserContext.GetLoginUser();
                 List<StatusValueDTO> statusValueList = ContractStatusValueServiceProxy.GetInstance().GetStatusValuesByType(param);
-                // This sorts before the null check, so a null list would throw here.
-                statusValueList = statusValueList.OrderBy(w => w.SORT_ID).ToList();
+                statusValueList = statusValueList?.OrderBy(w => w.SORT_ID).ToList();
 
                 if (statusValueList != null && statusValueList.Count > 0)
                 {

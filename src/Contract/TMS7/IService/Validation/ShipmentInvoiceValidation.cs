@@ -21,8 +21,8 @@ namespace SCM.Contract.TMS7.IService.Validation
             };
             // Conditions in the same OrGroup "g" are combined with OR, so either field may match
             // the value.
-            parameters.QueryModel.Items.Add(new ConditionItem() { Field = "POD_GUID", Method = QueryMethod.Equal, Value = id, OrGroup = "g" });
-            parameters.QueryModel.Items.Add(new ConditionItem() { Field = "POD_ID", Method = QueryMethod.Equal, Value = id, OrGroup = "g" });
+            parameters.QueryModel.Items.Add(new ConditionItem() { Field = "SHIPMENT_INVOICE_GID", Method = QueryMethod.Equal, Value = id, OrGroup = "g" });
+            parameters.QueryModel.Items.Add(new ConditionItem() { Field = "SHIPMENT_INVOICE_ID", Method = QueryMethod.Equal, Value = id, OrGroup = "g" });
             // The "as" cast yields null, not an exception, when T does not match the returned
             // element type.
             return ContractBaseShipmentInvoiceServiceProxy.GetInstance().GetShipmentInvoiceModelByQueryList(ref parameters) as List<T>;

@@ -20,8 +20,8 @@ namespace SCM.Contract.TMS7.IService.Validation
                 PageInfo = new PageInfo() { CurrentPage = 1, PageSize = 10 }
             };
             // Conditions in the same OrGroup "g" are combined with OR, so either field may match.
-            parameters.QueryModel.Items.Add(new ConditionItem() { Field = "POD_GUID", Method = QueryMethod.Equal, Value = id, OrGroup = "g" });
-            parameters.QueryModel.Items.Add(new ConditionItem() { Field = "POD_ID", Method = QueryMethod.Equal, Value = id, OrGroup = "g" });
+            parameters.QueryModel.Items.Add(new ConditionItem() { Field = "WAVE_PLAN_GID", Method = QueryMethod.Equal, Value = id, OrGroup = "g" });
+            parameters.QueryModel.Items.Add(new ConditionItem() { Field = "WAVE_PLAN_ID", Method = QueryMethod.Equal, Value = id, OrGroup = "g" });
             // The "as" cast gives null when T differs from the returned element type.
             return ContractBaseWavePlanServiceProxy.GetInstance().GetWavePlanModelByQueryList(ref parameters) as List<T>;
         }
