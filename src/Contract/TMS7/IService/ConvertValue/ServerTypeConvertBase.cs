@@ -33,7 +33,7 @@ namespace SCM.Contract.TMS7.IService.ConvertValue
                 // the list is fetched remotely and written back.
                 if (serviceTypeStr != null && JsonConvert.DeserializeObject<List<ServiceTypeDTO>>(serviceTypeStr) != null)
                 {
-                    serviceTypes = JsonConvert.DeserializeObject<List<ServiceTypeDTO>>(serviceTypeStr.ToString());
+                    serviceTypes = JsonConvert.DeserializeObject<List<ServiceTypeDTO>>(serviceTypeStr);
                 }
                 else
                 {

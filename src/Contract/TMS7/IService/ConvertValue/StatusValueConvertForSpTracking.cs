@@ -27,11 +27,10 @@ namespace SCM.Contract.TMS7.IService.ConvertValue
             var dit = new Dictionary<string, string>();
             if (Quantum.FrameWorkCore.UserSession.UserContext.IsLogin())
             {
-                // This holds the whole login user; only its TTID is used.
-                var ttid = Quantum.FrameWorkCore.UserSession.UserContext.GetLoginUser();
+                var loginUser = Quantum.FrameWorkCore.UserSession.UserContext.GetLoginUser();
                 var statusValueList = TMSShipmentServiceProxy.GetInstance().GetStatusValuesByType(param, null);
 
-                var trackingStatusRule = TMSShipmentServiceProxy.GetInstance().GetTmsSysRule(ttid.TTID, "在途跟踪状态要求");
+                var trackingStatusRule = TMSShipmentServiceProxy.GetInstance().GetTmsSysRule(loginUser.TTID, "在途跟踪状态要求");
                 if (statusValueList != null && statusValueList.Count > 0)
                 {
                     // Only shipment-type statuses are used, and refused shipments are always
@@ -99,16 +98,16 @@ namespace SCM.Contract.TMS7.IService.ConvertValue
                             }
                         }
                     }
-                    var trackingShowArrivalOrder = TMSShipmentServiceProxy.GetInstance().GetTmsSysRule(ttid.TTID, "在途跟踪列表显示到货运单");
+                    var trackingShowArrivalOrder = TMSShipmentServiceProxy.GetInstance().GetTmsSysRule(loginUser.TTID, "在途跟踪列表显示到货运单");
                     // Arrived is added only when the tenant rule says to display arrived waybills;
                     // Arrived must lie outside the ranges above, or Add would throw on a
                     // duplicate.
                     if (trackingShowArrivalOrder == TrackingShowArrivalOrderRule.Display)
                     {
-                        var arrivaled = shipmentStatusList.Find(x => x.STATUS_ID == StatusShipment.Arrived);
-                        if (arrivaled != null)
+                        var arrived = shipmentStatusList.Find(x => x.STATUS_ID == StatusShipment.Arrived);
+                        if (arrived != null)
                         {
-                            dit.Add(arrivaled.STATUS_ID.ToString(), arrivaled.DESCRIPTION);
+                            dit.Add(arrived.STATUS_ID.ToString(), arrived.DESCRIPTION);
                         }
                     }
                 }

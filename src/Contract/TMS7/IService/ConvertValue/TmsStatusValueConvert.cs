@@ -26,7 +26,7 @@ namespace SCM.Contract.TMS7.IService.ConvertValue
             var dit = new Dictionary<string, string>();
              if (Quantum.FrameWorkCore.UserSession.UserContext.IsLogin())
             { 
-                var ttid = Quantum.FrameWorkCore.UserSession.UserContext.GetLoginUser();
+                var loginUser = Quantum.FrameWorkCore.UserSession.UserContext.GetLoginUser();
                 List<StatusValueDTO> statusValueList = ContractStatusValueServiceProxy.GetInstance().GetStatusValuesByType(param);
                 statusValueList = statusValueList?.OrderBy(w => w.SORT_ID).ToList();
 
@@ -41,19 +41,19 @@ namespace SCM.Contract.TMS7.IService.ConvertValue
                     // First removes 17.
                     if (param == "STATEMENT")
                     {
-                        string rullValue = TMSShipmentServiceProxy.GetInstance().GetTmsSysRule(ttid.TTID, "应付对账单审核");
-                        if (rullValue == StatementConfirmFlowPath.Close)
+                        string ruleValue = TMSShipmentServiceProxy.GetInstance().GetTmsSysRule(loginUser.TTID, "应付对账单审核");
+                        if (ruleValue == StatementConfirmFlowPath.Close)
                         {
                             dit.Remove("12");
                             dit.Remove("15");
                             dit.Remove("17");
                         }
-                        else if (rullValue == StatementConfirmFlowPath.Submit)
+                        else if (ruleValue == StatementConfirmFlowPath.Submit)
                         {
                             dit.Remove("15");
                             dit.Remove("17");
                         }
-                        else if (rullValue == StatementConfirmFlowPath.First)
+                        else if (ruleValue == StatementConfirmFlowPath.First)
                         {
                             dit.Remove("17");
                         }
