@@ -89,21 +89,21 @@ namespace SCM.Contract.TMS7.IService.Proxy
         public static string TryGetValue(string key, Func<string> func)
         {
             var cache = CacheManager.GetCache();
-            var t = cache.Get<string>(key);
-            if (string.IsNullOrEmpty(t))
+            var value = cache.Get<string>(key);
+            if (string.IsNullOrEmpty(value))
             {
                 // With a null func a miss returns whatever the cache gave, null or empty, and
                 // nothing is written.
                 if (func != null)
                 {
-                    t = func();
+                    value = func();
                     // Expiry is an absolute local time one minute from now, not a sliding window,
                     // so a value is refreshed at most once a minute per key.
-                    cache.Set(key, t, DateTime.Now.AddMinutes(1));
+                    cache.Set(key, value, DateTime.Now.AddMinutes(1));
                 }
             }
 
-            return t;
+            return value;
         }
         /// <summary>
         /// Object form of the same one-minute cache; here only null counts as a miss.
@@ -111,13 +111,8 @@ namespace SCM.Contract.TMS7.IService.Proxy
         public static T TryGetValue<T>(string key, Func<T> func) where T : class, new()
         {
             var cache = CacheManager.GetCache();
-            T val = cache.Get<T>(key);
-            T result = null;
-            if (val != null)
-            {
-                result = val;
-            }
-            else
+            T result = cache.Get<T>(key);
+            if (result == null)
             {
                 if (func != null)
                 {
